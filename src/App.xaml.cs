@@ -1,0 +1,7 @@
+namespace WpfApp18
+{
+    using System.Windows;
+    public partial class App : Application
+    {
+    }
+}
