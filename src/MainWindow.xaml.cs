@@ -41,8 +41,10 @@ namespace WpfApp18
             App.Current.Dispatcher.BeginInvoke(() =>  //<--- 不会立即执行
             {
                 Window1 window = new Window1();
-                // count stays 10, so this always opens a modal dialog. Its nested message loop
-                // keeps running queued callbacks, so new windows open while it is open.
+                // count advances once a window, so windows alternate: modeless when it is odd, modal
+                // when it is even. A modal dialog's nested message loop keeps running queued
+                // callbacks, so new windows open while it is open.
+                count++;
                 if (count % 2 == 0)
                 {
                     window.ShowDialog();
