@@ -40,6 +40,8 @@ namespace WpfApp18
         {
             App.Current.Dispatcher.BeginInvoke(() =>  //<--- 不会立即执行
             {
+                // timer2 stops timer1 before its close pass, so a callback still queued then opens no window.
+                if (!this.timer1.Enabled) { return; }
                 Window1 window = new Window1();
                 // count advances once a window, so windows alternate: modeless when it is odd, modal
                 // when it is even. A modal dialog's nested message loop keeps running queued
